@@ -84,7 +84,7 @@ using com.sap.bi.et.analyzer.api;
             WriteElementStringRaw("Left", "", System.Xml.XmlConvert.ToString(((int)o.@Left)));
             WriteElementStringRaw("Top", "", System.Xml.XmlConvert.ToString(((int)o.@Top)));
             WriteElementStringRaw("Rows", "", System.Xml.XmlConvert.ToString(((int)o.@Rows)));
-            WriteElementStringRaw("Visibility", "", System.Xml.XmlConvert.ToString(((int)o.@Visibility)));
+            WriteElementStringRaw("Visibility", "", System.Xml.XmlConvert.ToString(((bool)o.@Visibility)));
             // WriteElementString escapes the text, unlike the Raw calls used for numbers. When
             // ToolbarName is null, the base writer omits the element.
             WriteElementString("ToolbarName", "", ((string)o.@ToolbarName));
