@@ -28,11 +28,11 @@ namespace com.sap.bi.et.analyzer.FormulaParser
         }
 
         /// <summary>
-        /// This always answers true, whatever the root element is. A document with a different root
-        /// element is still only rejected when Read7_UserSettings throws on it.
+        /// Answers whether the reader stands on a UserSettings start element in the empty
+        /// namespace, the one root element that Read7_UserSettings accepts.
         /// </summary>
         public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return true;
+            return xmlReader.IsStartElement("UserSettings", "");
         }
 
         /// <summary>

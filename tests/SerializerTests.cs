@@ -63,6 +63,12 @@ public class SerializerTests {
         Assert.Equal((QueryType.InfoProvider, "<cube & co>"), (loaded.QueryDescription[0].QueryType, loaded.QueryDescription[0].InfoCube));
     }
 
+    [Fact]
+    public void CanDeserializeAnswersForTheSettingsRootOnly() {
+        var serializer = new BExUserSettingsSerializer();
+        Assert.True(serializer.CanDeserialize(System.Xml.XmlReader.Create(new StringReader("<?xml version=\"1.0\"?><UserSettings/>"))));
+        Assert.False(serializer.CanDeserialize(System.Xml.XmlReader.Create(new StringReader("<Other/>"))));
+    }
 
     [Theory]
     [InlineData("<Other/>")]
