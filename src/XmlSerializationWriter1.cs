@@ -188,7 +188,7 @@ using com.sap.bi.et.analyzer.api;
         
         /// <summary>
         /// Maps a QueryType to its XML name. A value outside the four named members, for example
-        /// (QueryType)7, is written as the digits "7" rather than failing.
+        /// (QueryType)7, fails the save, since Read5_QueryType could not read it back.
         /// </summary>
         private string Write5_QueryType(global::com.sap.bi.et.analyzer.api.QueryType v) {
             string s = null;
@@ -197,7 +197,7 @@ using com.sap.bi.et.analyzer.api;
                 case global::com.sap.bi.et.analyzer.api.QueryType.Query: s = @"Query"; break;
                 case global::com.sap.bi.et.analyzer.api.QueryType.View: s = @"View"; break;
                 case global::com.sap.bi.et.analyzer.api.QueryType.Workbook: s = @"Workbook"; break;
-                default: s = ((long)(v)).ToString(); break;
+                default: throw CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), typeof(global::com.sap.bi.et.analyzer.api.QueryType).FullName);
             }
             return s;
         }

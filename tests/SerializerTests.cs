@@ -86,4 +86,11 @@ public class SerializerTests {
 
         Assert.Equal((1, 4), (settings.DebugLevel, settings.CancelPopupDelay));
     }
+
+    [Fact]
+    public void SavingAQueryTypeOutsideTheEnumFails() {
+        var settings = new UserSettings { QueryDescription = new[] { new QueryDescription { QueryType = (QueryType)7 } } };
+
+        Assert.Throws<InvalidOperationException>(() => new BExUserSettingsSerializer().Serialize(new StringWriter(), settings));
+    }
 }
