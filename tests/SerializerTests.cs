@@ -11,6 +11,12 @@ public class SerializerTests {
         return (UserSettings)new BExUserSettingsSerializer().Deserialize(new StringReader(xml));
     }
 
+    static string Save(UserSettings settings) {
+        var writer = new StringWriter();
+        new BExUserSettingsSerializer().Serialize(writer, settings);
+        return writer.ToString();
+    }
+
     [Fact]
     public void LoadsScalarsAndBothListsInOrder() {
         var xml = "<UserSettings><TraceActive>1</TraceActive><DebugLevel>3</DebugLevel>"
@@ -42,23 +48,18 @@ public class SerializerTests {
             ToolBarDescription = new ToolbarDescription[0],
             QueryDescription = null,
         };
-        var query = new QueryDescription { QueryType = QueryType.InfoProvider, InfoCube = "<cube & co>" };
-        var toolbar = new ToolbarDescription { ToolbarName = "Analysis", Visibility = true, Rows = 2 };
-        var writer = new StringWriter();
-        new BExUserSettingsSerializer().Serialize(writer, settings);
+        var xml = Save(settings);
 
-        Assert.Contains("<ToolBarDescription />", writer.ToString());
-        Assert.DoesNotContain("<QueryDescription", writer.ToString());
-        var loaded = Load(writer.ToString());
+        Assert.Contains("<ToolBarDescription />", xml);
+        Assert.DoesNotContain("<QueryDescription", xml);
+        var loaded = Load(xml);
         Assert.Equal((7, true), (loaded.DebugLevel, loaded.LaunchLegacyVersion));
         Assert.Empty(loaded.ToolBarDescription);
         Assert.Null(loaded.QueryDescription);
 
-        settings.ToolBarDescription = new[] { toolbar };
-        settings.QueryDescription = new[] { query };
-        writer = new StringWriter();
-        new BExUserSettingsSerializer().Serialize(writer, settings);
-        loaded = Load(writer.ToString());
+        settings.ToolBarDescription = new[] { new ToolbarDescription { ToolbarName = "Analysis", Visibility = true, Rows = 2 } };
+        settings.QueryDescription = new[] { new QueryDescription { QueryType = QueryType.InfoProvider, InfoCube = "<cube & co>" } };
+        loaded = Load(Save(settings));
         Assert.Equal(("Analysis", true, 2), (loaded.ToolBarDescription[0].ToolbarName, loaded.ToolBarDescription[0].Visibility, loaded.ToolBarDescription[0].Rows));
         Assert.Equal((QueryType.InfoProvider, "<cube & co>"), (loaded.QueryDescription[0].QueryType, loaded.QueryDescription[0].InfoCube));
     }
@@ -91,6 +92,6 @@ public class SerializerTests {
     public void SavingAQueryTypeOutsideTheEnumFails() {
         var settings = new UserSettings { QueryDescription = new[] { new QueryDescription { QueryType = (QueryType)7 } } };
 
-        Assert.Throws<InvalidOperationException>(() => new BExUserSettingsSerializer().Serialize(new StringWriter(), settings));
+        Assert.Throws<InvalidOperationException>(() => Save(settings));
     }
 }
