@@ -71,6 +71,8 @@ using com.sap.bi.et.analyzer.api;
         }
         
         private void Write2_ToolbarDescription(string n, string ns, global::com.sap.bi.et.analyzer.api.ToolbarDescription o, bool needType) {
+            // A null item writes no element, so it is left out of its list.
+            if (o == null) return;
             if ((needType == false)) {
                 System.Type t = o.GetType();
                 if ((t != typeof(global::com.sap.bi.et.analyzer.api.ToolbarDescription))) {
@@ -164,6 +166,8 @@ using com.sap.bi.et.analyzer.api;
         }
         
         private void Write4_QueryDescription(string n, string ns, global::com.sap.bi.et.analyzer.api.QueryDescription o, bool needType) {
+            // A null item writes no element, so it is left out of its list.
+            if (o == null) return;
             if ((needType == false)) {
                 System.Type t = o.GetType();
                 if ((t != typeof(global::com.sap.bi.et.analyzer.api.QueryDescription))) {

@@ -57,9 +57,11 @@ public class SerializerTests {
         Assert.Empty(loaded.ToolBarDescription);
         Assert.Null(loaded.QueryDescription);
 
-        settings.ToolBarDescription = new[] { new ToolbarDescription { ToolbarName = "Analysis", Visibility = true, Rows = 2 } };
-        settings.QueryDescription = new[] { new QueryDescription { QueryType = QueryType.InfoProvider, InfoCube = "<cube & co>" } };
+        // A null entry in either list is left out of the document.
+        settings.ToolBarDescription = new[] { new ToolbarDescription { ToolbarName = "Analysis", Visibility = true, Rows = 2 }, null };
+        settings.QueryDescription = new[] { null, new QueryDescription { QueryType = QueryType.InfoProvider, InfoCube = "<cube & co>" } };
         loaded = Load(Save(settings));
+        Assert.Equal((1, 1), (loaded.ToolBarDescription.Length, loaded.QueryDescription.Length));
         Assert.Equal(("Analysis", true, 2), (loaded.ToolBarDescription[0].ToolbarName, loaded.ToolBarDescription[0].Visibility, loaded.ToolBarDescription[0].Rows));
         Assert.Equal((QueryType.InfoProvider, "<cube & co>"), (loaded.QueryDescription[0].QueryType, loaded.QueryDescription[0].InfoCube));
     }
