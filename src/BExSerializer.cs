@@ -67,7 +67,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
         /// This is the namespace every element must carry to be matched. It is compared against
         /// Reader.NamespaceURI in every branch below.
         /// </summary>
-        string id2_Item;
+        string id2_Namespace;
         string id3_TraceActive;
         string id4_DebugLevel;
         string id5_MaximumHistoryEntries;
@@ -111,7 +111,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
             // node is passed to UnknownNode and null is returned instead of a settings object.
             if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                 if (((Reader.LocalName == id1_UserSettings) 
-                            && (Reader.NamespaceURI == id2_Item))) {
+                            && (Reader.NamespaceURI == id2_Namespace))) {
                     o = Read1_UserSettings(true);
                 }
                 else {
@@ -133,7 +133,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
             if (checkType) {
                 if (((xsiType != null) 
                             && ((((xsiType.Name == id1_UserSettings) 
-                            && (xsiType.Namespace == id2_Item)) 
+                            && (xsiType.Namespace == id2_Namespace)) 
                             == false)))) {
                     throw CreateUnknownTypeException(xsiType);
                 }
@@ -178,7 +178,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                 if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     if (((!paramsRead.Contains(0) 
                                 && (Reader.LocalName == id3_TraceActive)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with
                         // surrounding whitespace allowed. Any other text throws FormatException
                         // and stops the whole read.
@@ -187,7 +187,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                     }
                     else if (((!paramsRead.Contains(1) 
                                 && (Reader.LocalName == id4_DebugLevel)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         // A value that is not an integer, or lies outside the Int32 range, makes
                         // XmlConvert.ToInt32 throw. No default is used in its place.
                         o.DebugLevel = System.Xml.XmlConvert.ToInt32(Reader.ReadElementString());
@@ -195,12 +195,12 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                     }
                     else if (((!paramsRead.Contains(2) 
                                 && (Reader.LocalName == id5_MaximumHistoryEntries)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.MaximumHistoryEntries = System.Xml.XmlConvert.ToInt32(Reader.ReadElementString());
                         paramsRead.Add(2, true);
                     }
                     else if (((Reader.LocalName == id6_ToolBarDescription) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         // With xsi:nil set, ReadNull consumes the element and the property keeps
                         // its previous value. It is not set to an empty list.
                         if (!ReadNull()) {
@@ -212,7 +212,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                                 while ((Reader.NodeType != System.Xml.XmlNodeType.EndElement)) {
                                     if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                                         if (((Reader.LocalName == id7_ToolbarDescription) 
-                                                    && (Reader.NamespaceURI == id2_Item))) {
+                                                    && (Reader.NamespaceURI == id2_Namespace))) {
                                             // This grows the buffer whenever the count reaches its
                                             // length. The buffer can end up longer than the number
                                             // of items read.
@@ -243,7 +243,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                         }
                     }
                     else if (((Reader.LocalName == id8_QueryDescription) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         if (!ReadNull()) {
                             com.sap.bi.et.analyzer.api.QueryDescription[] a_5 = null;
                             int ca_5 = 0;
@@ -253,7 +253,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                                 while ((Reader.NodeType != System.Xml.XmlNodeType.EndElement)) {
                                     if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                                         if (((Reader.LocalName == id8_QueryDescription) 
-                                                    && (Reader.NamespaceURI == id2_Item))) {
+                                                    && (Reader.NamespaceURI == id2_Namespace))) {
                                             // This grows the buffer the same way as the toolbar
                                             // list above.
                                             a_5 = ((com.sap.bi.et.analyzer.api.QueryDescription[])(EnsureArrayIndex(a_5, ca_5, typeof(com.sap.bi.et.analyzer.api.QueryDescription))));
@@ -280,43 +280,43 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                     }
                     else if (((!paramsRead.Contains(5) 
                                 && (Reader.LocalName == id9_LogOnWithGuiAttached)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.LogOnWithGuiAttached = System.Xml.XmlConvert.ToBoolean(Reader.ReadElementString());
                         paramsRead.Add(5, true);
                     }
                     else if (((!paramsRead.Contains(6) 
                                 && (Reader.LocalName == id10_DisplayMessagesAutomatically)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.DisplayMessagesAutomatically = System.Xml.XmlConvert.ToBoolean(Reader.ReadElementString());
                         paramsRead.Add(6, true);
                     }
                     else if (((!paramsRead.Contains(7) 
                                 && (Reader.LocalName == id11_LaunchLegacyVersion)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.LaunchLegacyVersion = System.Xml.XmlConvert.ToBoolean(Reader.ReadElementString());
                         paramsRead.Add(7, true);
                     }
                     else if (((!paramsRead.Contains(8) 
                                 && (Reader.LocalName == id12_CollectStatisticInformation)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.CollectStatisticInformation = System.Xml.XmlConvert.ToBoolean(Reader.ReadElementString());
                         paramsRead.Add(8, true);
                     }
                     else if (((!paramsRead.Contains(9) 
                                 && (Reader.LocalName == id13_DisplaySystemNameInLocalHistory)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.DisplaySystemNameInLocalHistory = System.Xml.XmlConvert.ToBoolean(Reader.ReadElementString());
                         paramsRead.Add(9, true);
                     }
                     else if (((!paramsRead.Contains(10) 
                                 && (Reader.LocalName == id14_AllowMultipleThreadProcessing)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.AllowMultipleThreadProcessing = System.Xml.XmlConvert.ToBoolean(Reader.ReadElementString());
                         paramsRead.Add(10, true);
                     }
                     else if (((!paramsRead.Contains(11) 
                                 && (Reader.LocalName == id15_CancelPopupDelay)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         // CancelPopupDelay is read as a plain Int32. No range is checked, so
                         // negative values or zero are stored as given.
                         o.CancelPopupDelay = System.Xml.XmlConvert.ToInt32(Reader.ReadElementString());
@@ -324,11 +324,11 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                     }
                     else if (((!paramsRead.Contains(12) 
                                 && (Reader.LocalName == id16_DoNotAllowTheming)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.DoNotAllowTheming = System.Xml.XmlConvert.ToBoolean(Reader.ReadElementString());
                         paramsRead.Add(12, true);
                     }
-                    else if (( !paramsRead.Contains(13) && Reader.LocalName == id33_UseXLSFileFormat ) && Reader.NamespaceURI == id2_Item) {
+                    else if (( !paramsRead.Contains(13) && Reader.LocalName == id33_UseXLSFileFormat ) && Reader.NamespaceURI == id2_Namespace) {
                         o.UseXLSFileFormat = System.Xml.XmlConvert.ToBoolean(Reader.ReadElementString());
                         paramsRead.Add(13, true);
                     }
@@ -358,7 +358,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
             if (checkType) {
                 if (((xsiType != null) 
                             && ((((xsiType.Name == id7_ToolbarDescription) 
-                            && (xsiType.Namespace == id2_Item)) 
+                            && (xsiType.Namespace == id2_Namespace)) 
                             == false)))) {
                     throw CreateUnknownTypeException(xsiType);
                 }
@@ -390,7 +390,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                 if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     if (((!paramsRead.Contains(0) 
                                 && (Reader.LocalName == id17_Left)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         // Left, Top, Rows and Position are stored as read, without range checks.
                         // Negative values pass through unchanged.
                         o.Left = System.Xml.XmlConvert.ToInt32(Reader.ReadElementString());
@@ -398,25 +398,25 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                     }
                     else if (((!paramsRead.Contains(1) 
                                 && (Reader.LocalName == id18_Top)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.Top = System.Xml.XmlConvert.ToInt32(Reader.ReadElementString());
                         paramsRead.Add(1, true);
                     }
                     else if (((!paramsRead.Contains(2) 
                                 && (Reader.LocalName == id19_Rows)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.Rows = System.Xml.XmlConvert.ToInt32(Reader.ReadElementString());
                         paramsRead.Add(2, true);
                     }
                     else if (((!paramsRead.Contains(3) 
                                 && (Reader.LocalName == id20_Visibility)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.Visibility = System.Xml.XmlConvert.ToBoolean(Reader.ReadElementString());
                         paramsRead.Add(3, true);
                     }
                     else if (((!paramsRead.Contains(4) 
                                 && (Reader.LocalName == id21_ToolbarName)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         // An empty <ToolbarName/> gives an empty string, not null. If the element
                         // is missing, the value stays as the constructor left it.
                         o.ToolbarName = Reader.ReadElementString();
@@ -424,7 +424,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                     }
                     else if (((!paramsRead.Contains(5) 
                                 && (Reader.LocalName == id22_Position)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.Position = System.Xml.XmlConvert.ToInt32(Reader.ReadElementString());
                         paramsRead.Add(5, true);
                     }
@@ -453,19 +453,19 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                 if (checkType) return ReadTypedPrimitive(new System.Xml.XmlQualifiedName("anyType", "http://www.w3.org/2001/XMLSchema"));
             }
             else if (((xsiType.Name == id1_UserSettings) 
-                        && (xsiType.Namespace == id2_Item))) {
+                        && (xsiType.Namespace == id2_Namespace))) {
                 return Read1_UserSettings(false);
             }
             else if (((xsiType.Name == id8_QueryDescription) 
-                        && (xsiType.Namespace == id2_Item))) {
+                        && (xsiType.Namespace == id2_Namespace))) {
                 return Read4_QueryDescription(false);
             }
             else if (((xsiType.Name == id7_ToolbarDescription) 
-                        && (xsiType.Namespace == id2_Item))) {
+                        && (xsiType.Namespace == id2_Namespace))) {
                 return Read2_ToolbarDescription(false);
             }
             else if (((xsiType.Name == id23_ArrayOfToolbarDescription) 
-                        && (xsiType.Namespace == id2_Item))) {
+                        && (xsiType.Namespace == id2_Namespace))) {
                 // The result stays null when the element is xsi:nil, which differs from an empty
                 // list giving a zero-length array.
                 com.sap.bi.et.analyzer.api.ToolbarDescription[] o = null;
@@ -478,7 +478,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                         while ((Reader.NodeType != System.Xml.XmlNodeType.EndElement)) {
                             if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                                 if (((Reader.LocalName == id7_ToolbarDescription) 
-                                            && (Reader.NamespaceURI == id2_Item))) {
+                                            && (Reader.NamespaceURI == id2_Namespace))) {
                                     a_4 = ((com.sap.bi.et.analyzer.api.ToolbarDescription[])(EnsureArrayIndex(a_4, ca_4, typeof(com.sap.bi.et.analyzer.api.ToolbarDescription))));
                                     a_4[ca_4++] = Read2_ToolbarDescription(true);
                                 }
@@ -501,7 +501,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                 return o;
             }
             else if (((xsiType.Name == id24_QueryType) 
-                        && (xsiType.Namespace == id2_Item))) {
+                        && (xsiType.Namespace == id2_Namespace))) {
                 // A QueryType given through xsi:type holds its value as element text. This text is
                 // mapped by Read5_QueryType, so unknown names throw here as well.
                 Reader.ReadStartElement();
@@ -510,7 +510,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                 return o;
             }
             else if (((xsiType.Name == id25_ArrayOfQueryDescription) 
-                        && (xsiType.Namespace == id2_Item))) {
+                        && (xsiType.Namespace == id2_Namespace))) {
                 com.sap.bi.et.analyzer.api.QueryDescription[] o = null;
                 if (!ReadNull()) {
                     com.sap.bi.et.analyzer.api.QueryDescription[] a_6 = null;
@@ -521,7 +521,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                         while ((Reader.NodeType != System.Xml.XmlNodeType.EndElement)) {
                             if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                                 if (((Reader.LocalName == id8_QueryDescription) 
-                                            && (Reader.NamespaceURI == id2_Item))) {
+                                            && (Reader.NamespaceURI == id2_Namespace))) {
                                     a_6 = ((com.sap.bi.et.analyzer.api.QueryDescription[])(EnsureArrayIndex(a_6, ca_6, typeof(com.sap.bi.et.analyzer.api.QueryDescription))));
                                     a_6[ca_6++] = Read4_QueryDescription(true);
                                 }
@@ -582,7 +582,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
             if (checkType) {
                 if (((xsiType != null) 
                             && ((((xsiType.Name == id8_QueryDescription) 
-                            && (xsiType.Namespace == id2_Item)) 
+                            && (xsiType.Namespace == id2_Namespace)) 
                             == false)))) {
                     throw CreateUnknownTypeException(xsiType);
                 }
@@ -614,7 +614,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                 if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     if (((!paramsRead.Contains(0) 
                                 && (Reader.LocalName == id24_QueryType)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         // QueryType must be exactly one of the four names in Read5_QueryType. Any
                         // other text, including a difference only in case, throws and aborts the
                         // whole settings read.
@@ -623,43 +623,43 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                     }
                     else if (((!paramsRead.Contains(1) 
                                 && (Reader.LocalName == id26_CompId)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.CompId = Reader.ReadElementString();
                         paramsRead.Add(1, true);
                     }
                     else if (((!paramsRead.Contains(2) 
                                 && (Reader.LocalName == id27_InfoCube)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.InfoCube = Reader.ReadElementString();
                         paramsRead.Add(2, true);
                     }
                     else if (((!paramsRead.Contains(3) 
                                 && (Reader.LocalName == id28_Text)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.Text = Reader.ReadElementString();
                         paramsRead.Add(3, true);
                     }
                     else if (((!paramsRead.Contains(4) 
                                 && (Reader.LocalName == id29_ViewName)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.ViewName = Reader.ReadElementString();
                         paramsRead.Add(4, true);
                     }
                     else if (((!paramsRead.Contains(5) 
                                 && (Reader.LocalName == id30_WorkbookId)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.WorkbookId = Reader.ReadElementString();
                         paramsRead.Add(5, true);
                     }
                     else if (((!paramsRead.Contains(6) 
                                 && (Reader.LocalName == id31_GenUniId)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.GenUniId = Reader.ReadElementString();
                         paramsRead.Add(6, true);
                     }
                     else if (((!paramsRead.Contains(7) 
                                 && (Reader.LocalName == id32_SystemID)) 
-                                && (Reader.NamespaceURI == id2_Item))) {
+                                && (Reader.NamespaceURI == id2_Namespace))) {
                         o.SystemID = Reader.ReadElementString();
                         paramsRead.Add(7, true);
                     }
@@ -701,7 +701,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
         /// </summary>
         protected override void InitIDs() {
             id1_UserSettings = Reader.NameTable.Add("UserSettings");
-            id2_Item = Reader.NameTable.Add("");
+            id2_Namespace = Reader.NameTable.Add("");
             id3_TraceActive = Reader.NameTable.Add("TraceActive");
             id4_DebugLevel = Reader.NameTable.Add("DebugLevel");
             id5_MaximumHistoryEntries = Reader.NameTable.Add("MaximumHistoryEntries");
