@@ -204,8 +204,8 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                         // With xsi:nil set, ReadNull consumes the element and the property keeps
                         // its previous value. It is not set to an empty list.
                         if (!ReadNull()) {
-                            com.sap.bi.et.analyzer.api.ToolbarDescription[] a_3 = null;
-                            int ca_3 = 0;
+                            com.sap.bi.et.analyzer.api.ToolbarDescription[] toolbars = null;
+                            int toolbarCount = 0;
                             if ((Reader.IsEmptyElement == false)) {
                                 Reader.ReadStartElement();
                                 Reader.MoveToContent();
@@ -216,8 +216,8 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                                             // This grows the buffer whenever the count reaches its
                                             // length. The buffer can end up longer than the number
                                             // of items read.
-                                            a_3 = ((com.sap.bi.et.analyzer.api.ToolbarDescription[])(EnsureArrayIndex(a_3, ca_3, typeof(com.sap.bi.et.analyzer.api.ToolbarDescription))));
-                                            a_3[ca_3++] = Read2_ToolbarDescription(true);
+                                            toolbars = ((com.sap.bi.et.analyzer.api.ToolbarDescription[])(EnsureArrayIndex(toolbars, toolbarCount, typeof(com.sap.bi.et.analyzer.api.ToolbarDescription))));
+                                            toolbars[toolbarCount++] = Read2_ToolbarDescription(true);
                                         }
                                         else {
                                             // Other children inside the list are passed to
@@ -236,17 +236,17 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                             else {
                                 Reader.Skip();
                             }
-                            // This trims the buffer to exactly ca_3 items. For example, three
+                            // This trims the buffer to exactly toolbarCount items. For example, three
                             // toolbars read into a buffer of length 16 give an array of length 3.
                             // An empty list element leaves the count at 0.
-                            o.ToolBarDescription = ((com.sap.bi.et.analyzer.api.ToolbarDescription[])(ShrinkArray(a_3, ca_3, typeof(com.sap.bi.et.analyzer.api.ToolbarDescription), false)));
+                            o.ToolBarDescription = ((com.sap.bi.et.analyzer.api.ToolbarDescription[])(ShrinkArray(toolbars, toolbarCount, typeof(com.sap.bi.et.analyzer.api.ToolbarDescription), false)));
                         }
                     }
                     else if (((Reader.LocalName == id8_QueryDescription) 
                                 && (Reader.NamespaceURI == id2_Namespace))) {
                         if (!ReadNull()) {
-                            com.sap.bi.et.analyzer.api.QueryDescription[] a_5 = null;
-                            int ca_5 = 0;
+                            com.sap.bi.et.analyzer.api.QueryDescription[] queries = null;
+                            int queryCount = 0;
                             if ((Reader.IsEmptyElement == false)) {
                                 Reader.ReadStartElement();
                                 Reader.MoveToContent();
@@ -256,8 +256,8 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                                                     && (Reader.NamespaceURI == id2_Namespace))) {
                                             // This grows the buffer the same way as the toolbar
                                             // list above.
-                                            a_5 = ((com.sap.bi.et.analyzer.api.QueryDescription[])(EnsureArrayIndex(a_5, ca_5, typeof(com.sap.bi.et.analyzer.api.QueryDescription))));
-                                            a_5[ca_5++] = Read4_QueryDescription(true);
+                                            queries = ((com.sap.bi.et.analyzer.api.QueryDescription[])(EnsureArrayIndex(queries, queryCount, typeof(com.sap.bi.et.analyzer.api.QueryDescription))));
+                                            queries[queryCount++] = Read4_QueryDescription(true);
                                         }
                                         else {
                                             UnknownNode(null);
@@ -275,7 +275,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                             }
                             // The same trimming as for toolbars. The property receives only the
                             // items actually read.
-                            o.QueryDescription = ((com.sap.bi.et.analyzer.api.QueryDescription[])(ShrinkArray(a_5, ca_5, typeof(com.sap.bi.et.analyzer.api.QueryDescription), false)));
+                            o.QueryDescription = ((com.sap.bi.et.analyzer.api.QueryDescription[])(ShrinkArray(queries, queryCount, typeof(com.sap.bi.et.analyzer.api.QueryDescription), false)));
                         }
                     }
                     else if (((!paramsRead.Contains(5) 
@@ -470,8 +470,8 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                 // list giving a zero-length array.
                 com.sap.bi.et.analyzer.api.ToolbarDescription[] o = null;
                 if (!ReadNull()) {
-                    com.sap.bi.et.analyzer.api.ToolbarDescription[] a_4 = null;
-                    int ca_4 = 0;
+                    com.sap.bi.et.analyzer.api.ToolbarDescription[] toolbars = null;
+                    int toolbarCount = 0;
                     if ((Reader.IsEmptyElement == false)) {
                         Reader.ReadStartElement();
                         Reader.MoveToContent();
@@ -479,8 +479,8 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                             if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                                 if (((Reader.LocalName == id7_ToolbarDescription) 
                                             && (Reader.NamespaceURI == id2_Namespace))) {
-                                    a_4 = ((com.sap.bi.et.analyzer.api.ToolbarDescription[])(EnsureArrayIndex(a_4, ca_4, typeof(com.sap.bi.et.analyzer.api.ToolbarDescription))));
-                                    a_4[ca_4++] = Read2_ToolbarDescription(true);
+                                    toolbars = ((com.sap.bi.et.analyzer.api.ToolbarDescription[])(EnsureArrayIndex(toolbars, toolbarCount, typeof(com.sap.bi.et.analyzer.api.ToolbarDescription))));
+                                    toolbars[toolbarCount++] = Read2_ToolbarDescription(true);
                                 }
                                 else {
                                     UnknownNode(null);
@@ -496,7 +496,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                     else {
                         Reader.Skip();
                     }
-                    o = ((com.sap.bi.et.analyzer.api.ToolbarDescription[])(ShrinkArray(a_4, ca_4, typeof(com.sap.bi.et.analyzer.api.ToolbarDescription), false)));
+                    o = ((com.sap.bi.et.analyzer.api.ToolbarDescription[])(ShrinkArray(toolbars, toolbarCount, typeof(com.sap.bi.et.analyzer.api.ToolbarDescription), false)));
                 }
                 return o;
             }
@@ -513,8 +513,8 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                         && (xsiType.Namespace == id2_Namespace))) {
                 com.sap.bi.et.analyzer.api.QueryDescription[] o = null;
                 if (!ReadNull()) {
-                    com.sap.bi.et.analyzer.api.QueryDescription[] a_6 = null;
-                    int ca_6 = 0;
+                    com.sap.bi.et.analyzer.api.QueryDescription[] queries = null;
+                    int queryCount = 0;
                     if ((Reader.IsEmptyElement == false)) {
                         Reader.ReadStartElement();
                         Reader.MoveToContent();
@@ -522,8 +522,8 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                             if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                                 if (((Reader.LocalName == id8_QueryDescription) 
                                             && (Reader.NamespaceURI == id2_Namespace))) {
-                                    a_6 = ((com.sap.bi.et.analyzer.api.QueryDescription[])(EnsureArrayIndex(a_6, ca_6, typeof(com.sap.bi.et.analyzer.api.QueryDescription))));
-                                    a_6[ca_6++] = Read4_QueryDescription(true);
+                                    queries = ((com.sap.bi.et.analyzer.api.QueryDescription[])(EnsureArrayIndex(queries, queryCount, typeof(com.sap.bi.et.analyzer.api.QueryDescription))));
+                                    queries[queryCount++] = Read4_QueryDescription(true);
                                 }
                                 else {
                                     UnknownNode(null);
@@ -539,7 +539,7 @@ namespace com.sap.bi.et.analyzer.FormulaParser
                     else {
                         Reader.Skip();
                     }
-                    o = ((com.sap.bi.et.analyzer.api.QueryDescription[])(ShrinkArray(a_6, ca_6, typeof(com.sap.bi.et.analyzer.api.QueryDescription), false)));
+                    o = ((com.sap.bi.et.analyzer.api.QueryDescription[])(ShrinkArray(queries, queryCount, typeof(com.sap.bi.et.analyzer.api.QueryDescription), false)));
                 }
                 return o;
             }
