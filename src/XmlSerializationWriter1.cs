@@ -36,23 +36,23 @@ using com.sap.bi.et.analyzer.api;
             WriteElementStringRaw("TraceActive", "", System.Xml.XmlConvert.ToString(((bool)o.@TraceActive)));
             WriteElementStringRaw("DebugLevel", "", System.Xml.XmlConvert.ToString(((int)o.@DebugLevel)));
             WriteElementStringRaw("MaximumHistoryEntries", "", System.Xml.XmlConvert.ToString(((int)o.@MaximumHistoryEntries)));
-            global::com.sap.bi.et.analyzer.api.ToolbarDescription[] toolbars = ((global::com.sap.bi.et.analyzer.api.ToolbarDescription[])o.@ToolBarDescription);
+            global::com.sap.bi.et.analyzer.api.ToolbarDescription[] toolbars = o.@ToolBarDescription;
             // A null array writes no wrapper element at all. An empty array writes an empty
             // ToolBarDescription element, so a reader can tell null from empty.
-            if (((global::com.sap.bi.et.analyzer.api.ToolbarDescription[])toolbars) != null) {
+            if (toolbars != null) {
                 WriteStartElement("ToolBarDescription", "");
-                for (int toolbarIndex = 0; toolbarIndex < ((global::com.sap.bi.et.analyzer.api.ToolbarDescription[])toolbars).Length; toolbarIndex++) {
+                for (int toolbarIndex = 0; toolbarIndex < toolbars.Length; toolbarIndex++) {
                     // Each item is written with needType false, so an element that is not exactly
                     // a ToolbarDescription throws.
-                    Write2_ToolbarDescription("ToolbarDescription", "", ((global::com.sap.bi.et.analyzer.api.ToolbarDescription[])toolbars)[toolbarIndex], false);
+                    Write2_ToolbarDescription("ToolbarDescription", "", toolbars[toolbarIndex], false);
                 }
                 WriteEndElement();
             }
-            global::com.sap.bi.et.analyzer.api.QueryDescription[] queries = ((global::com.sap.bi.et.analyzer.api.QueryDescription[])o.@QueryDescription);
-            if (((global::com.sap.bi.et.analyzer.api.QueryDescription[])queries) != null) {
+            global::com.sap.bi.et.analyzer.api.QueryDescription[] queries = o.@QueryDescription;
+            if (queries != null) {
                 WriteStartElement("QueryDescription", "");
-                for (int queryIndex = 0; queryIndex < ((global::com.sap.bi.et.analyzer.api.QueryDescription[])queries).Length; queryIndex++) {
-                    Write4_QueryDescription("QueryDescription", "", ((global::com.sap.bi.et.analyzer.api.QueryDescription[])queries)[queryIndex], false);
+                for (int queryIndex = 0; queryIndex < queries.Length; queryIndex++) {
+                    Write4_QueryDescription("QueryDescription", "", queries[queryIndex], false);
                 }
                 WriteEndElement();
             }
@@ -126,9 +126,9 @@ using com.sap.bi.et.analyzer.api;
                         Writer.WriteStartElement(n, ns);
                         WriteXsiType("ArrayOfToolbarDescription", "");
                         global::com.sap.bi.et.analyzer.api.ToolbarDescription[] toolbars = ((global::com.sap.bi.et.analyzer.api.ToolbarDescription[])o);
-                        if (((global::com.sap.bi.et.analyzer.api.ToolbarDescription[])toolbars) != null) {
-                            for (int toolbarIndex = 0; toolbarIndex < ((global::com.sap.bi.et.analyzer.api.ToolbarDescription[])toolbars).Length; toolbarIndex++) {
-                                Write2_ToolbarDescription("ToolbarDescription", "", ((global::com.sap.bi.et.analyzer.api.ToolbarDescription[])toolbars)[toolbarIndex], false);
+                        if (toolbars != null) {
+                            for (int toolbarIndex = 0; toolbarIndex < toolbars.Length; toolbarIndex++) {
+                                Write2_ToolbarDescription("ToolbarDescription", "", toolbars[toolbarIndex], false);
                             }
                         }
                         Writer.WriteEndElement();
@@ -145,9 +145,9 @@ using com.sap.bi.et.analyzer.api;
                         Writer.WriteStartElement(n, ns);
                         WriteXsiType("ArrayOfQueryDescription", "");
                         global::com.sap.bi.et.analyzer.api.QueryDescription[] queries = ((global::com.sap.bi.et.analyzer.api.QueryDescription[])o);
-                        if (((global::com.sap.bi.et.analyzer.api.QueryDescription[])queries) != null) {
-                            for (int queryIndex = 0; queryIndex < ((global::com.sap.bi.et.analyzer.api.QueryDescription[])queries).Length; queryIndex++) {
-                                Write4_QueryDescription("QueryDescription", "", ((global::com.sap.bi.et.analyzer.api.QueryDescription[])queries)[queryIndex], false);
+                        if (queries != null) {
+                            for (int queryIndex = 0; queryIndex < queries.Length; queryIndex++) {
+                                Write4_QueryDescription("QueryDescription", "", queries[queryIndex], false);
                             }
                         }
                         Writer.WriteEndElement();
