@@ -195,15 +195,13 @@ using com.sap.bi.et.analyzer.api;
         /// (QueryType)7, fails the save, since Read5_QueryType could not read it back.
         /// </summary>
         private string Write5_QueryType(global::com.sap.bi.et.analyzer.api.QueryType v) {
-            string s = null;
             switch (v) {
-                case global::com.sap.bi.et.analyzer.api.QueryType.InfoProvider: s = @"InfoProvider"; break;
-                case global::com.sap.bi.et.analyzer.api.QueryType.Query: s = @"Query"; break;
-                case global::com.sap.bi.et.analyzer.api.QueryType.View: s = @"View"; break;
-                case global::com.sap.bi.et.analyzer.api.QueryType.Workbook: s = @"Workbook"; break;
+                case global::com.sap.bi.et.analyzer.api.QueryType.InfoProvider: return "InfoProvider";
+                case global::com.sap.bi.et.analyzer.api.QueryType.Query: return "Query";
+                case global::com.sap.bi.et.analyzer.api.QueryType.View: return "View";
+                case global::com.sap.bi.et.analyzer.api.QueryType.Workbook: return "Workbook";
                 default: throw CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), typeof(global::com.sap.bi.et.analyzer.api.QueryType).FullName);
             }
-            return s;
         }
         
         /// <summary>
